@@ -11,7 +11,6 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraScheduler;
 
 using ClientLib;
 using ClientLib.CommonService2;

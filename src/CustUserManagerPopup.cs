@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using System.Data;
 
 using ClientLib;
+using CommonService2 = ClientLib.CommonService2;
 using PublicLib;
 using DevExpress;
 

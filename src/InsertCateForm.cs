@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using ClientLib;
+using CommonService2 = ClientLib.CommonService2;
 
 namespace SELLAVEL
 {

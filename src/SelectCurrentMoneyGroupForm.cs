@@ -3,6 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using ClientLib;
+using CommonService2 = ClientLib.CommonService2;
 using PublicLib;
 
 namespace SELLAVEL
