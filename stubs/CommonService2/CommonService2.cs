@@ -162,7 +162,7 @@ namespace ClientLib.CommonService2
                 DataColumn col = table.Columns[i];
                 ddl.Append(i == 0 ? "" : ", ").Append(Quote(col.ColumnName)).Append(' ').Append(SqlType(col.DataType));
             }
-            ddl.Append(") DEFAULT CHARSET=utf8mb4");
+            ddl.Append(")");
             using (MySqlCommand cmd = new MySqlCommand("DROP TEMPORARY TABLE IF EXISTS " + name, conn)) cmd.ExecuteNonQuery();
             using (MySqlCommand cmd = new MySqlCommand(ddl.ToString(), conn)) cmd.ExecuteNonQuery();
 
