@@ -71,8 +71,7 @@ BEGIN
         RESIGNAL;
     END;
 
-    -- ADATA는 접속의 기본 문자 정렬(collation)로 만들어져 이 데이터베이스의 표와 바로 견줄 수 없으므로,
-    -- 이 데이터베이스의 정렬을 따르는 작업용 임시 표로 옮기면서 값을 정리한다:
+    -- ADATA를 작업용 임시 표로 옮기면서 값을 정리한다:
     -- 월일의 '-'와 공백을 빼고, 빈 생성 여부는 'N', 빈 날 수는 0으로.
     DROP TEMPORARY TABLE IF EXISTS TMP_HOLIDAY_SAVE;
     CREATE TEMPORARY TABLE TMP_HOLIDAY_SAVE (

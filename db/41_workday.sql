@@ -185,8 +185,7 @@ BEGIN
         RESIGNAL;
     END;
 
-    -- ADATA는 접속의 기본 문자 정렬(collation)로 만들어져 이 데이터베이스의 표와 바로 견줄 수 없으므로,
-    -- 이 데이터베이스의 정렬을 따르는 작업용 임시 표로 옮기면서 값을 정리한다 (빈 휴일 여부는 'N').
+    -- ADATA를 작업용 임시 표로 옮기면서 값을 정리한다 (빈 휴일 여부는 'N').
     DROP TEMPORARY TABLE IF EXISTS TMP_WORKDAY_SAVE;
     CREATE TEMPORARY TABLE TMP_WORKDAY_SAVE (
         COMP_CD     TEXT,
