@@ -9,6 +9,7 @@ command -v mono >/dev/null || need+=(mono-devel)
 command -v xvfb-run >/dev/null || need+=(xvfb)
 command -v xauth >/dev/null || need+=(xauth)
 command -v mysqld >/dev/null || command -v mariadbd >/dev/null || need+=(mariadb-server)
+fc-list :lang=ko 2>/dev/null | grep -q . || need+=(fonts-nanum)   # Korean text on screen
 if [ ${#need[@]} -gt 0 ]; then
   apt-get update
   DEBIAN_FRONTEND=noninteractive apt-get install -y "${need[@]}"
