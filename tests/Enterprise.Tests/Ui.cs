@@ -59,8 +59,25 @@ namespace Enterprise.Tests
                 {
                     seen.Add(form);
                     Action<Form> drive = dialogs[form.GetType()];
-                    form.BeginInvoke((Action)(() => { Pump(300); drive(form); }));
+                    form.BeginInvoke((Action)(() => Drive(form, drive)));
                 }
+            }
+        }
+
+        Exception error;
+
+        // A failure inside a dialog closes it, so the test goes on and fails on Dispose.
+        void Drive(Form form, Action<Form> drive)
+        {
+            try
+            {
+                Pump(300);
+                drive(form);
+            }
+            catch (Exception ex)
+            {
+                error = ex;
+                if (!form.IsDisposed) form.Close();
             }
         }
 
@@ -86,6 +103,7 @@ namespace Enterprise.Tests
         {
             timer.Stop();
             timer.Dispose();
+            if (error != null) throw new Exception("in a dialog: " + error.Message, error);
         }
 
         static MainForm main;
@@ -111,6 +129,16 @@ namespace Enterprise.Tests
             Main.OpenMDI(screen, menuId, typeof(T).Name);
             Pump(500);
             return screen;
+        }
+
+        /// <summary>Presses Enter in a control (an editor's text box, the grid's rows) as the keyboard does.</summary>
+        public static void Enter(Control control)
+        {
+            Control target = control.Controls.Count > 0 ? control.Controls[0] : control;
+            target.Focus();
+            Message msg = Message.Create(target.Handle, 0x100, (IntPtr)Keys.Enter, IntPtr.Zero);
+            target.PreProcessMessage(ref msg);
+            Pump(100);
         }
 
         /// <summary>A private field of a form (its controls are private, as the designer made them).</summary>
