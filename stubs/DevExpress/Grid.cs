@@ -193,9 +193,51 @@ namespace DevExpress.XtraGrid
                     if (view.OptionsView.ColumnAutoWidth) { c.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill; c.FillWeight = Math.Max(1, gc.Width); }
                     Columns.Add(c);
                 }
+                // a banded view shows its band captions over its column captions: two header lines
+                if (Banded)
+                {
+                    ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
+                    ColumnHeadersHeight = 2 * Math.Max(view.ColumnPanelRowHeight, Font.Height + 8);
+                }
             }
             finally { syncing = false; }
             RebuildRows();
+        }
+
+        bool Banded { get { return View is Views.BandedGrid.BandedGridView && Columns.Count > 0; } }
+
+        /// <summary>In a banded view a column's caption takes the lower half of its header; OnPaint puts the band's above it.</summary>
+        protected override void OnCellPainting(DataGridViewCellPaintingEventArgs e)
+        {
+            base.OnCellPainting(e);
+            if (e.RowIndex != -1 || e.ColumnIndex < 0 || !Banded) return;
+            e.PaintBackground(e.CellBounds, false);
+            Rectangle lower = Rectangle.FromLTRB(e.CellBounds.Left, e.CellBounds.Top + e.CellBounds.Height / 2, e.CellBounds.Right, e.CellBounds.Bottom);
+            TextRenderer.DrawText(e.Graphics, Columns[e.ColumnIndex].HeaderText, Font, lower, ForeColor, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis);
+            e.Handled = true;
+        }
+
+        /// <summary>Paints each band's caption over the upper half of the headers of its columns.</summary>
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            if (!Banded || !ColumnHeadersVisible) return;
+            for (int i = 0, j; i < Columns.Count; i = j + 1)
+            {
+                var band = (ColumnAt(i) as Views.BandedGrid.BandedGridColumn)?.OwnerBand;
+                Rectangle area = Rectangle.Empty;
+                for (j = i; j < Columns.Count && (ColumnAt(j) as Views.BandedGrid.BandedGridColumn)?.OwnerBand == band; j++)
+                {
+                    Rectangle r = GetColumnDisplayRectangle(j, false);
+                    if (!r.IsEmpty) area = area.IsEmpty ? r : Rectangle.Union(area, r);
+                }
+                j--;
+                if (area.IsEmpty || band == null) continue;
+                Rectangle top = new Rectangle(area.X - 1, 0, area.Width, ColumnHeadersHeight / 2);
+                using (Brush back = new SolidBrush(SystemColors.Control)) e.Graphics.FillRectangle(back, top);
+                e.Graphics.DrawRectangle(SystemPens.ControlDark, top);
+                TextRenderer.DrawText(e.Graphics, band.Caption, Font, top, ForeColor, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis);
+            }
         }
 
         static bool IsButton(GridColumn gc) { return gc.ColumnEdit != null && gc.ColumnEdit.GetType() == typeof(RepositoryItemButtonEdit); }
@@ -308,6 +350,13 @@ namespace DevExpress.XtraGrid
             depth++;
             try { View.WriteCell(e.RowIndex, ColumnAt(e.ColumnIndex), this[e.ColumnIndex, e.RowIndex].Value, false); }
             finally { depth--; }
+        }
+
+        /// <summary>A click takes the keyboard focus, as on Windows (Mono's DataGridView keeps it where it was).</summary>
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            if (!ContainsFocus && CanFocus) Focus();
+            base.OnMouseDown(e);
         }
 
         protected override void OnCellClick(DataGridViewCellEventArgs e)
