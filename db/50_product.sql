@@ -72,7 +72,7 @@ BEGIN
      ORDER BY r.ROUT_CD;
 END //
 
--- 작업 품목 목록: ROUT_CD가 빈 값이면 모든 공정, SEARCH는 코드나 작업명에 든 검색어
+-- 작업 품목 목록: ROUT_CD가 빈 값이면 모든 공정, SEARCH는 코드나 작업명, 비고에 든 검색어 (화면 안내: 작업명/비고)
 -- rownum은 행 번호, SEL_YN은 삭제할 행을 고르는 칸('N')
 CREATE PROCEDURE GetProductManager(IN COMP_CD VARCHAR(10), IN ROUT_CD VARCHAR(10), IN SEARCH VARCHAR(100))
 BEGIN
@@ -86,7 +86,8 @@ BEGIN
        AND (IFNULL(ROUT_CD, '') = '' OR i.ROUT_CD = ROUT_CD)
        AND (IFNULL(SEARCH, '') = ''
             OR i.ITEM_CD LIKE CONCAT('%', SEARCH, '%')
-            OR i.ITEM_NM LIKE CONCAT('%', SEARCH, '%'))
+            OR i.ITEM_NM LIKE CONCAT('%', SEARCH, '%')
+            OR i.ITEM_RMK LIKE CONCAT('%', SEARCH, '%'))
      ORDER BY i.ITEM_CD;
 END //
 
