@@ -289,6 +289,14 @@ namespace DevExpress.XtraGrid
             finally { depth--; }
         }
 
+        /// <summary>A click on the grid takes the keyboard (under Mono, the first click after a message
+        /// box closed did not, and the keys typed into the cell were lost).</summary>
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            if (!IsCurrentCellInEditMode) Focus();
+            base.OnMouseDown(e);
+        }
+
         protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e)
         {
             base.OnCellBeginEdit(e);
