@@ -331,11 +331,11 @@ namespace DevExpress.XtraGrid
             finally { depth--; }
         }
 
-        /// <summary>A click on the grid takes the keyboard (under Mono, the first click after a message
-        /// box closed did not, and the keys typed into the cell were lost).</summary>
+        /// <summary>A click on the grid takes the keyboard, as on Windows (Mono's DataGridView keeps it
+        /// where it was, also after a message box closed, and the keys typed into the cell were lost).</summary>
         protected override void OnMouseDown(MouseEventArgs e)
         {
-            if (!IsCurrentCellInEditMode) Focus();
+            if (!IsCurrentCellInEditMode && CanFocus) Focus();
             base.OnMouseDown(e);
         }
 
@@ -358,13 +358,6 @@ namespace DevExpress.XtraGrid
             depth++;
             try { View.WriteCell(e.RowIndex, ColumnAt(e.ColumnIndex), this[e.ColumnIndex, e.RowIndex].Value, false); }
             finally { depth--; }
-        }
-
-        /// <summary>A click takes the keyboard focus, as on Windows (Mono's DataGridView keeps it where it was).</summary>
-        protected override void OnMouseDown(MouseEventArgs e)
-        {
-            if (!ContainsFocus && CanFocus) Focus();
-            base.OnMouseDown(e);
         }
 
         protected override void OnCellClick(DataGridViewCellEventArgs e)
