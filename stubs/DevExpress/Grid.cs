@@ -133,7 +133,7 @@ namespace DevExpress.XtraGrid
     public class GridTable : DataGridView
     {
         readonly GridControl owner;
-        bool syncing, rebuildPending;
+        bool syncing, rebuildPending, writing;
         int depth;
         ComboBox lookupBox;
         GridColumn lookupColumn;
@@ -269,10 +269,11 @@ namespace DevExpress.XtraGrid
             finally { syncing = false; }
         }
 
-        /// <summary>Commits the cell being edited (text or lookup) into its DataRow.</summary>
+        /// <summary>Commits the cell being edited (text or lookup) into its DataRow; while the cell's
+        /// value is being written (a CellValueChanged handler posting the editor) it is committed already.</summary>
         internal void CommitEditor()
         {
-            if (IsCurrentCellInEditMode) EndEdit();
+            if (IsCurrentCellInEditMode && !writing) EndEdit();
             CommitLookup();
         }
 
@@ -306,8 +307,9 @@ namespace DevExpress.XtraGrid
             base.OnCellValueChanged(e);
             if (syncing || e.RowIndex < 0 || View == null) return;
             depth++;
+            writing = true;
             try { View.WriteCell(e.RowIndex, ColumnAt(e.ColumnIndex), this[e.ColumnIndex, e.RowIndex].Value, false); }
-            finally { depth--; }
+            finally { depth--; writing = false; }
         }
 
         protected override void OnCellClick(DataGridViewCellEventArgs e)
