@@ -42,6 +42,26 @@ namespace Enterprise.Tests
             return this;
         }
 
+        string fileName;
+
+        /// <summary>
+        /// The file to choose in the next file dialog. Mono shows a FileDialog as a form of its own
+        /// (CommonDialog+DialogForm); the name is typed into its file name box and Save/Open pressed.
+        /// </summary>
+        public Ui OnFileDialog(string path)
+        {
+            fileName = path;
+            return this;
+        }
+
+        static void ChooseFile(Form form, string path)
+        {
+            const BindingFlags flags = BindingFlags.NonPublic | BindingFlags.Instance;
+            object dialog = form.GetType().GetField("owner", flags).GetValue(form);
+            ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", flags).GetValue(dialog)).Text = path;
+            ((Button)typeof(FileDialog).GetField("openSaveButton", flags).GetValue(dialog)).PerformClick();
+        }
+
         void Tick(object sender, EventArgs e)
         {
             foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
@@ -60,6 +80,13 @@ namespace Enterprise.Tests
                     seen.Add(form);
                     Action<Form> drive = dialogs[form.GetType()];
                     form.BeginInvoke((Action)(() => Drive(form, drive)));
+                }
+                else if (fileName != null && form.GetType().FullName == "System.Windows.Forms.CommonDialog+DialogForm")
+                {
+                    seen.Add(form);
+                    string path = fileName;
+                    fileName = null;
+                    form.BeginInvoke((Action)(() => Drive(form, f => ChooseFile(f, path))));
                 }
             }
         }
