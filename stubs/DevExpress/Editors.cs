@@ -15,7 +15,8 @@ namespace DevExpress.XtraEditors
     public enum ImageLocation { Default, TopLeft, TopCenter, MiddleCenter }
 
     /// <summary>
-    /// Enter in an editor raises KeyPress('\r') once, then (EnterMoveNextControl) focus moves on.
+    /// Enter in an editor raises KeyPress('\r') once, then (EnterMoveNextControl) focus moves on,
+    /// unless a KeyPress handler has put the focus on another control of the form itself.
     /// A message loop that pre-processes keys reaches ProcessCmdKey, which consumes the key and
     /// raises KeyPress itself; a loop that does not (Mono's DoEvents) delivers the key press
     /// instead. The move is done in OnKeyPress, so both paths behave alike.
@@ -25,7 +26,21 @@ namespace DevExpress.XtraEditors
         internal static void MoveNext(Control from)
         {
             Control root = from.FindForm() ?? from.Parent;
+            Control focused = FocusedIn(root);
+            if (focused != null && focused != from) return;
             root?.SelectNextControl(from, true, true, true, true);
+        }
+
+        static Control FocusedIn(Control parent)
+        {
+            if (parent == null) return null;
+            foreach (Control c in parent.Controls)
+            {
+                if (c.Focused) return c;
+                Control inner = FocusedIn(c);
+                if (inner != null) return inner;
+            }
+            return null;
         }
     }
 
@@ -207,7 +222,7 @@ namespace DevExpress.XtraEditors
     {
         public CheckEdit()
         {
-            Properties.PropertiesChanged += () => Text = Properties.Caption;
+            Properties.PropertiesChanged += () => { Text = Properties.Caption; AutoSize = Properties.AutoWidth; };
             Text = "";
         }
         public RepositoryItemCheckEdit Properties { get; } = new RepositoryItemCheckEdit();

@@ -245,11 +245,12 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemCheckEdit : RepositoryItem
     {
         string caption = "";
+        bool autoWidth;
         public object ValueChecked { get; set; } = true;
         public object ValueUnchecked { get; set; } = false;
         public StyleIndeterminate NullStyle { get; set; }
         public HorzAlignment GlyphAlignment { get; set; }
-        public bool AutoWidth { get; set; }
+        public bool AutoWidth { get { return autoWidth; } set { autoWidth = value; OnChanged(); } }
         public string Caption { get { return caption; } set { caption = value ?? ""; OnChanged(); } }
 
         internal bool IsChecked(object value) { return RepositoryItemLookUpEdit.SameValue(value, ValueChecked); }
