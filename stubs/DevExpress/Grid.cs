@@ -362,13 +362,6 @@ namespace DevExpress.XtraGrid
             finally { depth--; writing = false; }
         }
 
-        /// <summary>A click focuses the grid, also when a message box closed has left no control focused (Mono).</summary>
-        protected override void OnMouseDown(MouseEventArgs e)
-        {
-            if (!Focused && CanFocus) Focus();
-            base.OnMouseDown(e);
-        }
-
         protected override void OnCellClick(DataGridViewCellEventArgs e)
         {
             base.OnCellClick(e);
