@@ -180,7 +180,7 @@ namespace Enterprise.Tests
             {
                 ui.OnDialog<SelectCurrentMoneyGroupForm>(f =>
                 {
-                    // kinds from the code table; the designer's 매입매출처 (03), invoice name, active only
+                    // kinds from the code table; the designer's 은행 (03), invoice name, active only
                     Assert.Equal(ConstClass._DATA.Select("CATE_CD = 'C' AND GRP_CD = 'C06'").Select(r => (string)r["NO_CD_NM"]).Concat(new[] { "전체" }),
                         Ui.Field<RadioGroup>(f, "radioGroup_CUST_KIND").Properties.Items.Select(i => i.Description));
                     GridView main = Ui.Field<GridView>(f, "gridView_Main");

@@ -96,7 +96,7 @@ namespace Enterprise.Tests
                 Assert.Equal("변경된 내용이 없습니다.", ui.Messages.Last());
 
                 t.EditCell(0, "CUST_NM", "PT편집 가2");
-                t.EditCell(0, "CUST_KIND", "운송처");   // lookup cell
+                t.EditCell(0, "CUST_KIND", "일반매출");   // lookup cell
                 t.ClickCell(0, "DEAL_YN");                          // check cell: Y -> N
                 t.EditCell(1, "REMARK", "비고 수정");   // left in the editor; focus moved to row 1
                 Toolbar("저장");
@@ -105,7 +105,7 @@ namespace Enterprise.Tests
                 Assert.Equal("비고 수정", Cell("B9102", "REMARK"));
                 // reloaded, the focused partner keeps the focus, the lookup cell shows the name
                 Assert.Equal("B9102", View(s).GetFocusedDataRow()["CUST_CD"]);
-                Assert.Equal("운송처", t[1, 0].Value);
+                Assert.Equal("일반매출", t[1, 0].Value);
 
                 // an empty name is refused and nothing of the save is kept
                 t.EditCell(0, "REMARK", "남지 않을 비고");
@@ -238,7 +238,7 @@ namespace Enterprise.Tests
                 Assert.Equal(Table(s).Columns.Cast<DataGridViewColumn>().Select(c => (object)c.HeaderText), rows[0]);
                 Assert.Equal("코드|분류|거래처명|주소2", rows[0][0] + "|" + rows[0][1] + "|" + rows[0][2] + "|" + rows[0][20]);
                 Assert.Equal(3, rows.Count);
-                Assert.Equal(new object[] { "B9401", "운송처", "PT엑셀 가", "PT엑셀 가", "Y", "서울 110", "04524", "과세" }, rows[1].Take(8));
+                Assert.Equal(new object[] { "B9401", "일반매출", "PT엑셀 가", "PT엑셀 가", "Y", "서울 110", "04524", "과세" }, rows[1].Take(8));
                 Assert.Equal(new object[] { "B9402", "매입처", "PT엑셀 나", "PT엑셀 나", "N" }, rows[2].Take(5));
                 Assert.Equal("옛 상세", rows[2][20]);   // 주소2, the last column
                 s.Close();

@@ -103,7 +103,7 @@ namespace Enterprise.Tests
             }
             catch (Exception ex)
             {
-                error = ex;
+                if (error == null) error = ex;
                 if (!form.IsDisposed) form.Close();
             }
         }
