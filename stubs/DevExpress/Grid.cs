@@ -514,16 +514,6 @@ namespace DevExpress.XtraGrid
 
         // The user's actions, for code that drives the grid as a user would (tests).
 
-        /// <summary>Sends a key to the grid: Enter as the keyboard's Enter, a character as a key press.</summary>
-        public void PressKey(Keys key)
-        {
-            Message msg = new Message();
-            if (ProcessCmdKey(ref msg, key)) return;
-            KeyEventArgs down = new KeyEventArgs(key);
-            OnKeyDown(down);
-            if (!down.Handled && key >= Keys.A && key <= Keys.Z) OnKeyPress(new KeyPressEventArgs((char)key));
-        }
-
         /// <summary>Clicks the cell of a field on a row: focuses it, ticks a check box, presses a cell button.</summary>
         public void ClickCell(int rowHandle, string fieldName)
         {

@@ -66,12 +66,6 @@ namespace DevExpress.Data
     public enum SummaryItemType { None, Count, Max }
 }
 
-namespace DevExpress.XtraScheduler
-{
-    // The first commit imports this namespace without using anything from it.
-    internal static class NamespacePlaceholder { }
-}
-
 namespace DevExpress.XtraBars
 {
     /// <summary>Plain component: the screens only create and initialise it.</summary>
