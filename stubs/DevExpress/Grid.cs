@@ -333,11 +333,16 @@ namespace DevExpress.XtraGrid
         }
 
         /// <summary>A click on the grid takes the keyboard, as on Windows (Mono's DataGridView keeps it
-        /// where it was, also after a message box closed, and the keys typed into the cell were lost).</summary>
+        /// where it was, also after a message box closed, and the keys typed into the cell were lost).
+        /// A click on a row's header focuses that row, as a click on one of its cells does (Mono's
+        /// DataGridView only selects it and leaves the current cell on another row).</summary>
         protected override void OnMouseDown(MouseEventArgs e)
         {
             if (!IsCurrentCellInEditMode && CanFocus) Focus();
             base.OnMouseDown(e);
+            HitTestInfo hit = HitTest(e.X, e.Y);
+            if (hit.Type == DataGridViewHitTestType.RowHeader && hit.RowIndex >= 0 && Columns.Count > 0)
+                CurrentCell = this[CurrentCell != null ? CurrentCell.ColumnIndex : 0, hit.RowIndex];
         }
 
         protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e)
