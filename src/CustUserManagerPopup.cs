@@ -524,6 +524,7 @@ namespace SELLAVEL
             this.textEdit_USR_PWD.Location = new System.Drawing.Point(92, 2);
             this.textEdit_USR_PWD.Name = "textEdit_USR_PWD";
             this.textEdit_USR_PWD.Properties.AutoHeight = false;
+            this.textEdit_USR_PWD.Properties.PasswordChar = '*';
             this.textEdit_USR_PWD.Size = new System.Drawing.Size(160, 23);
             this.textEdit_USR_PWD.TabIndex = 1;
             // 

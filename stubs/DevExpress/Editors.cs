@@ -127,6 +127,7 @@ namespace DevExpress.XtraEditors
         {
             Box.ReadOnly = properties.ReadOnly;
             Box.CharacterCasing = Properties.CharacterCasing;
+            Box.PasswordChar = Properties.PasswordChar;
         }
 
         protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); Box.Focus(); }

@@ -130,8 +130,10 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemTextEdit : RepositoryItem
     {
         CharacterCasing casing;
+        char passwordChar;
         public MaskProperties Mask { get; } = new MaskProperties();
         public CharacterCasing CharacterCasing { get { return casing; } set { casing = value; OnChanged(); } }
+        public char PasswordChar { get { return passwordChar; } set { passwordChar = value; OnChanged(); } }
         public string NullValuePrompt { get; set; }
         public bool UseReadOnlyAppearance { get; set; } = true;
         public bool ValidateOnEnterKey { get; set; }

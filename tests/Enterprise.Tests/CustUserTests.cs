@@ -113,6 +113,7 @@ namespace Enterprise.Tests
                     Assert.Equal("U9001", Ui.Field<LabelControl>(p, "labelControl_CUST_CD").Text);
                     Assert.Equal("ZQ 나라상사(주)", Ui.Field<TextEdit>(p, "textEdit_CUST_NM").Text);
                     Assert.Equal("정시험", Ui.Field<TextEdit>(p, "textEdit_USR_NM").Text);
+                    Assert.Equal('*', Ui.Field<TextEdit>(p, "textEdit_USR_PWD").Properties.PasswordChar);   // the stored password is not shown
                     Assert.True(p.textEdit_USR_ID.Properties.ReadOnly);
                     Assert.False(Ui.Field<SimpleButton>(p, "simpleButton_Cust_Search").Enabled);
 
