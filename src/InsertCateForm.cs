@@ -324,20 +324,20 @@ namespace SELLAVEL
         /// </summary>
         private void saveProc(bool candClose)
         {
-            // The code and the name are required. The print order may be left empty.
-            if (UtilClass.isNull(textEdit_CATE_CD.Text))
-            {
-                textEdit_CATE_CD.Focus();
-                throw new Exception("분류코드를 입력하십시오.");
-            }
-            if (UtilClass.isNull(textEdit_CATE_CD_NM.Text))
-            {
-                textEdit_CATE_CD_NM.Focus();
-                throw new Exception("분류명 입력하십시오.");
-            }
-
             try
             {
+                // The code and the name are required. The print order may be left empty.
+                if (UtilClass.isNull(textEdit_CATE_CD.Text))
+                {
+                    textEdit_CATE_CD.Focus();
+                    throw new Exception("분류코드를 입력하십시오.");
+                }
+                if (UtilClass.isNull(textEdit_CATE_CD_NM.Text))
+                {
+                    textEdit_CATE_CD_NM.Focus();
+                    throw new Exception("분류명 입력하십시오.");
+                }
+
                 Cursor = Cursors.WaitCursor;
 
                 CommonService2.SerializedSqlParam[] prms = new CommonService2.SerializedSqlParam[]
@@ -360,6 +360,9 @@ namespace SELLAVEL
                 textEdit_CATE_CD.Text = "";
                 textEdit_CATE_CD_NM.Text = "";
                 textEdit_PRNNO.Text = "";
+                // The cleared form takes the next entry as a new one.
+                m_RowStatus = "ADD";
+                textEdit_CATE_CD.ReadOnly = false;
                 
                 if (candClose)
                 {

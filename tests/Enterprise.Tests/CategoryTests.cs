@@ -37,6 +37,12 @@ namespace Enterprise.Tests
             {
                 ui.OnDialog<InsertCateForm>(f =>
                 {
+                    // 저장 with the code empty: the reason shown, the dialog stays open
+                    Ui.Field<SimpleButton>(f, "simpleButton_Save").PerformClick();
+                    Assert.Equal("분류코드를 입력하십시오.", Assert.Single(ui.Messages));
+                    Assert.True(f.Visible);
+                    ui.Messages.Clear();
+
                     // 저장: saved, the fields cleared for the next entry, the dialog stays open
                     Type(f, "TQA", "시험분류", "7");
                     Ui.Field<SimpleButton>(f, "simpleButton_Save").PerformClick();
