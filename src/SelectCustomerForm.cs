@@ -139,9 +139,8 @@ namespace SELLAVEL
                 }
             };
 
-            // This handler does not close the form itself. The button's designer DialogResult of
-            // Yes closes it afterwards, even when no row is focused, and then the fields keep
-            // their earlier values.
+            // Like Enter and a double-click, the button closes the form only when a row is
+            // focused; with none the form stays open.
             this.simpleButton_OK.Click += delegate(object sender, EventArgs e)
             {
                 DataRow focusedDataRow = this.gridView_Main.GetFocusedDataRow();
@@ -152,6 +151,8 @@ namespace SELLAVEL
                     this.m_TEL_NO = UtilClass.toStr(focusedDataRow["TEL_NO"], "");
                     this.m_OWNER_TEL_NO = UtilClass.toStr(focusedDataRow["OWNER_TEL_NO"], "");
                     this.m_MGR_TEL_NO = UtilClass.toStr(focusedDataRow["MGR_TEL_NO"], "");
+                    base.DialogResult = System.Windows.Forms.DialogResult.Yes;
+                    base.Close();
                 }
             };
 
@@ -302,7 +303,7 @@ namespace SELLAVEL
             this.simpleButton_Cancel.TabIndex = 6;
             this.simpleButton_Cancel.Text = "취소";
             this.simpleButton_OK.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
-            this.simpleButton_OK.DialogResult = System.Windows.Forms.DialogResult.Yes;
+            this.simpleButton_OK.DialogResult = System.Windows.Forms.DialogResult.None;
             this.simpleButton_OK.Image = (Image) resources.GetObject("simpleButton_OK.Image");
             this.simpleButton_OK.Location = new Point(8, 0x1a2);
             this.simpleButton_OK.Name = "simpleButton_OK";

@@ -133,14 +133,30 @@ namespace Enterprise.Tests
         }
 
         [Fact]
-        public void SelectCustomerFormFiltersAndPicksByEnter()
+        public void SelectCustomerFormFiltersAndPicksByEnterOrOk()
         {
+            int opened = 0;
             using (Ui ui = new Ui())
             {
                 ui.OnDialog<SelectCustomerForm>(f =>
                 {
+                    if (opened++ > 0)
+                    {
+                        Ui.Field<GridView>(f, "gridView_Main").FocusedRowHandle = 1;   // U9001
+                        Press(f, "simpleButton_OK");
+                        return;
+                    }
                     // seeded with the popup's text; the designer's 매출처, by name, active only, short name
                     Assert.Equal(new[] { "U9002", "U9001" }, Codes(f, "gridView_Main"));
+
+                    // 선택 with no row found picks nothing and leaves the dialog open
+                    Ui.Field<TextEdit>(f, "textEdit_Search").Text = "ZQ 없는이름";
+                    Press(f, "simpleButton_Search");
+                    Assert.Empty(Codes(f, "gridView_Main"));
+                    Press(f, "simpleButton_OK");
+                    Assert.Equal(DialogResult.None, f.DialogResult);
+                    Ui.Field<TextEdit>(f, "textEdit_Search").Text = "ZQ";
+                    Press(f, "simpleButton_Search");
                     Radio(f, "radioGroup_ORDER_BY", "코드순");
                     Assert.Equal(new[] { "U9001", "U9002" }, Codes(f, "gridView_Main"));
                     Radio(f, "radioGroup_CUST_NAME_GBN", "계산서명");
@@ -167,6 +183,9 @@ namespace Enterprise.Tests
                     Assert.Equal("U9003", Ui.Field<LabelControl>(p, "labelControl_CUST_CD").Text);
                     Assert.Equal("ZQ 다온유통", name.Text);
                     Assert.True(p.textEdit_USR_ID.ContainsFocus);   // where selectCustProc puts the cursor
+                    name.Text = "ZQ";
+                    Press(p, "simpleButton_Cust_Search");
+                    Assert.Equal("U9001", Ui.Field<LabelControl>(p, "labelControl_CUST_CD").Text);
                     p.Close();
                 });
                 Menu(ui, "거래처 사용자", "");
