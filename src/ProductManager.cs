@@ -67,11 +67,11 @@ namespace SELLAVEL
             };
 
             // Lookups must load before the first search, because searchProc reads the site and
-            // process values they fill.
+            // process values they fill. A failed lookup closes the screen, and nothing is searched.
             this.Shown += (sender, e) =>
             {
                 GetLookupData();
-                searchProc();
+                if (!this.IsDisposed) searchProc();
             };
         }
 
