@@ -120,7 +120,7 @@ namespace SELLAVEL
                 DataRow dr = gridView_Main.GetFocusedDataRow();
                 if (dr == null) return;
 
-                PostNoForm popForm = new PostNoForm();
+                using PostNoForm popForm = new PostNoForm();
 
                 if (popForm.ShowDialog() == System.Windows.Forms.DialogResult.Yes)
                 {
@@ -267,7 +267,7 @@ namespace SELLAVEL
         /// </summary>
         public override void newProc()
         {
-            CustManagerPopup popF = new CustManagerPopup(m_COMP_CD);
+            using CustManagerPopup popF = new CustManagerPopup(m_COMP_CD);
 
             if (popF.ShowDialog() == DialogResult.Yes)
             {

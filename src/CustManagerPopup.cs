@@ -178,7 +178,7 @@ namespace SELLAVEL
 
             buttonEdit_POST_NO.ButtonClick += delegate(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
             {
-                PostNoForm frm = new PostNoForm();
+                using PostNoForm frm = new PostNoForm();
                 // Fields are filled only when the postcode form returns Yes. Closing it any other
                 // way leaves the current address untouched.
                 if (frm.ShowDialog() == DialogResult.Yes)

@@ -67,7 +67,7 @@ namespace SELLAVEL
             //우편번호
             this.buttonEdit_POST_NO.ButtonClick += delegate
             {
-                PostNoForm pform = new PostNoForm();
+                using PostNoForm pform = new PostNoForm();
                 if (pform.ShowDialog() == DialogResult.Yes)
                 {
                     this.buttonEdit_POST_NO.Text = UtilClass.toStr(pform.ResultRow["POST_NO"], "");
@@ -156,7 +156,7 @@ namespace SELLAVEL
         /// </summary>
         void selectCustProc()
         {
-            SelectCustomerForm cust = new SelectCustomerForm(this.textEdit_CUST_NM.Text);
+            using SelectCustomerForm cust = new SelectCustomerForm(this.textEdit_CUST_NM.Text);
             if (cust.ShowDialog() != DialogResult.Yes)
                 return;
 

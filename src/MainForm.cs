@@ -26,7 +26,7 @@ namespace SELLAVEL
             menuBase.DropDownItems.Add("상품 관리", null, delegate { OpenMDI(new ProductManager(), "M1040", "상품 관리"); });
             menuBase.DropDownItems.Add(new ToolStripSeparator());
             menuBase.DropDownItems.Add("거래처 사용자", null, delegate { OpenCustUser(); });
-            menuBase.DropDownItems.Add("코드 분류 등록", null, delegate { new InsertCateForm().ShowDialog(this); });
+            menuBase.DropDownItems.Add("코드 분류 등록", null, delegate { using (InsertCateForm form = new InsertCateForm()) form.ShowDialog(this); });
             menuBase.DropDownItems.Add("그룹 거래처", null, delegate { OpenMoneyGroup(); });
             menu.Items.Add(menuBase);
 
@@ -73,7 +73,7 @@ namespace SELLAVEL
         void OpenCustUser()
         {
             string usrId = Interaction.InputBox("사용자 아이디 (비우면 신규)", "거래처 사용자", "");
-            CustUserManagerPopup popup = new CustUserManagerPopup();
+            using CustUserManagerPopup popup = new CustUserManagerPopup();
             if (!UtilClass.isNull(usrId))
             {
                 string msg = popup.initProc(usrId.Trim());
@@ -91,7 +91,7 @@ namespace SELLAVEL
             if (UtilClass.isNull(grpCd)) return;
             string itemCd = Interaction.InputBox("품목 코드", "그룹 거래처", "");
             if (UtilClass.isNull(itemCd)) return;
-            new SelectCurrentMoneyGroupForm("", grpCd.Trim(), itemCd.Trim()).ShowDialog(this);
+            using (SelectCurrentMoneyGroupForm form = new SelectCurrentMoneyGroupForm("", grpCd.Trim(), itemCd.Trim())) form.ShowDialog(this);
         }
     }
 }
