@@ -87,13 +87,10 @@ namespace SELLAVEL
 			this.m_Loading = true;
 			this.comboBoxEdit_YY.Properties.Items.Clear();
 			this.comboBoxEdit_YY.Properties.DropDownRows = 25;
-			// The list holds 2010 through 2109. num is incremented before each Add, so the first
-			// entry is 2010, not 2009.
-			int num = 2009;
-			for (int i = 0; i < 100; i++)
+			// The list holds 2010 through 2109.
+			for (int year = 2010; year < 2110; year++)
 			{
-				num++;
-				this.comboBoxEdit_YY.Properties.Items.Add(num.ToString());
+				this.comboBoxEdit_YY.Properties.Items.Add(year.ToString());
 			}
 			this.lookUpEdit_COMP_CD.EditValueChanged += delegate(object sender, EventArgs e)
 			{
@@ -220,31 +217,26 @@ namespace SELLAVEL
 		{
 			try
 			{
-				if (this.m_Loading)
+				if (this.m_Loading || UtilClass.isNull(this.lookUpEdit_COMP_CD.EditValue) || UtilClass.isNull(this.comboBoxEdit_YY.Text))
 				{
+					return;
 				}
-				else if (UtilClass.isNull(this.lookUpEdit_COMP_CD.EditValue) || UtilClass.isNull(this.comboBoxEdit_YY.Text))
+				this.Cursor = Cursors.WaitCursor;
+				// The grid is cleared first, so a failed query leaves it empty rather than
+				// showing the previous year's data under new filters.
+				this.gridControl_Main.DataSource = null;
+				ClientLib.CommonService2.SerializedSqlParam[] parameters = new ClientLib.CommonService2.SerializedSqlParam[]
 				{
-				}
-				else
+					ClientLib.ClientClass.CreateSqlParameter("COMP_CD", SqlDbType.NVarChar, this.lookUpEdit_COMP_CD.EditValue, ParameterDirection.Input, 0),
+					ClientLib.ClientClass.CreateSqlParameter("YY", SqlDbType.NVarChar, this.comboBoxEdit_YY.Text, ParameterDirection.Input, 0)
+				};
+				ClientLib.CommonService2.ResultData data = ClientLib.ClientClass.GetData("GetWorkdayManager", parameters);
+				if (data.isError)
 				{
-					this.Cursor = Cursors.WaitCursor;
-					// The grid is cleared first, so a failed query leaves it empty rather than
-					// showing the previous year's data under new filters.
-					this.gridControl_Main.DataSource = null;
-					ClientLib.CommonService2.SerializedSqlParam[] parameters = new ClientLib.CommonService2.SerializedSqlParam[]
-					{
-						ClientLib.ClientClass.CreateSqlParameter("COMP_CD", SqlDbType.NVarChar, this.lookUpEdit_COMP_CD.EditValue, ParameterDirection.Input, 0),
-						ClientLib.ClientClass.CreateSqlParameter("YY", SqlDbType.NVarChar, this.comboBoxEdit_YY.Text, ParameterDirection.Input, 0)
-					};
-					ClientLib.CommonService2.ResultData data = ClientLib.ClientClass.GetData("GetWorkdayManager", parameters);
-					if (data.isError)
-					{
-						throw new Exception(data.ResultValue);
-					}
-					this.gridControl_Main.DataSource = data.TableData;
-					this.Cursor = Cursors.Arrow;
+					throw new Exception(data.ResultValue);
 				}
+				this.gridControl_Main.DataSource = data.TableData;
+				this.Cursor = Cursors.Arrow;
 			}
 			catch (Exception ex)
 			{
@@ -283,7 +275,7 @@ namespace SELLAVEL
 				{
 					throw new Exception("변경된 내용이 없습니다.");
 				}
-				DataTable dataTable2 = UtilClass.GetDataTable(dataTable, true, new string[]
+				DataTable saveTable = UtilClass.GetDataTable(dataTable, true, new string[]
 				{
 					"COMP_CD",
 					"WORK_DAY",
@@ -291,21 +283,19 @@ namespace SELLAVEL
 					"HOL_NM"
 				});
 				// The table name is set before the table is sent to the server.
-				dataTable2.TableName = "ADATA";
-				ClientLib.CommonService2.ResultData resultData = new ClientLib.CommonService2.ResultData();
-				resultData.TableData = dataTable2;
+				saveTable.TableName = "ADATA";
 				ClientLib.CommonService2.ResultData[] saveDatas = new ClientLib.CommonService2.ResultData[]
 				{
-					resultData
+					new ClientLib.CommonService2.ResultData { TableData = saveTable }
 				};
 				ClientLib.CommonService2.SerializedSqlParam[] parameters = new ClientLib.CommonService2.SerializedSqlParam[]
 				{
 					ClientLib.ClientClass.CreateSqlParameter("REG_ID", SqlDbType.NVarChar, ConstClass._USR_ID, ParameterDirection.Input, 0)
 				};
-				ClientLib.CommonService2.ResultData resultData2 = ClientLib.ClientClass.SetTableData("SaveWorkdayManager", saveDatas, parameters);
-				if (resultData2.isError)
+				ClientLib.CommonService2.ResultData resultData = ClientLib.ClientClass.SetTableData("SaveWorkdayManager", saveDatas, parameters);
+				if (resultData.isError)
 				{
-					throw new Exception(resultData2.ResultValue);
+					throw new Exception(resultData.ResultValue);
 				}
 				this.Cursor = Cursors.Arrow;
 				MessageBox.Show("저장 완료");
