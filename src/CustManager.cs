@@ -101,8 +101,8 @@ namespace SELLAVEL
             // - 검색어 부분 Enter Event
             this.textEdit_Search.KeyPress += new KeyPressEventHandler(delegate(object sender, KeyPressEventArgs e)
             {
-                // Enter (character 13) runs the search from the keyword box.
-                if (e.KeyChar == 13)
+                // Enter runs the search from the keyword box.
+                if (e.KeyChar == (char)Keys.Enter)
                 {
                     this.searchProc();
                 }

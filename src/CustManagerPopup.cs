@@ -135,7 +135,7 @@ namespace SELLAVEL
 			InitializeComponent();			
 
             //폼 ICON 처리
-            this.Icon = ((Form)ConstClass._MAIN).Icon;
+            this.Icon = ConstClass._MAIN.Icon;
 
             // TYPE is sent to the save call as this value. Nothing shown here changes it, so every
             // save from this dialog goes out as "I".

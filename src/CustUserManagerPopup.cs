@@ -58,7 +58,7 @@ namespace SELLAVEL
 
             this.textEdit_CUST_NM.KeyPress += delegate(object sender, KeyPressEventArgs e)
             {
-                if (e.KeyChar == 13)
+                if (e.KeyChar == (char)Keys.Enter)
                 {
                     selectCustProc();
                 }

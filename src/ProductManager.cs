@@ -51,8 +51,8 @@ namespace SELLAVEL
 
             this.textEdit_Search.KeyPress += (sender, e) =>
             {
-                // Enter (char 13) runs the search from the keyword box.
-                if (e.KeyChar == (char)13)
+                // Enter runs the search from the keyword box.
+                if (e.KeyChar == (char)Keys.Enter)
                 {
                     searchProc();
                 }
