@@ -160,7 +160,7 @@ namespace SELLAVEL
             if (cust.ShowDialog() != DialogResult.Yes)
                 return;
 
-            this.textEdit_CUST_NM.Text = cust.m_CUST_NN;
+            this.textEdit_CUST_NM.Text = cust.m_CUST_NM;
             this.labelControl_CUST_CD.Text = cust.m_CUST_CD;
 
             this.textEdit_USR_ID.Focus();

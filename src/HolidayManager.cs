@@ -31,7 +31,7 @@ namespace SELLAVEL
         private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colLUNAR_YN;
         private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colLUNAR_NM;
         private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colLUNAR_PRE_DD;
-        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colLUNAR_NEXT_D;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colLUNAR_NEXT_DD;
         private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit repositoryItemTextEdit1;
         private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit repositoryItemTextEdit2;
         private System.ComponentModel.IContainer components = null;
@@ -169,8 +169,7 @@ namespace SELLAVEL
                 // GetChanges returns null when no row was added, edited or deleted, so an
                 // untouched grid stops here with a message instead of calling the server.
                 if (dt.GetChanges() == null) throw new Exception("변경된 내용이 없습니다.");
-                // Only these columns go to the server. The grid column is named colLUNAR_NEXT_D
-                // but its field is LUNAR_NEXT_DD, and that field name is what must match here.
+                // Only these columns go to the server.
                 System.Data.DataTable saveTable = UtilClass.GetDataTable(dt, true, new string[] { "COMP_CD", "MMDD", "SOLAR_YN", "SOLAR_NM", "LUNAR_YN", "LUNAR_NM", "LUNAR_PRE_DD", "LUNAR_NEXT_DD" });
                 #region Key Check
                 // MMDD is the one required key. A blank value in any row aborts the whole save,
@@ -238,7 +237,7 @@ namespace SELLAVEL
             this.colLUNAR_NM = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
             this.colLUNAR_PRE_DD = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
             this.repositoryItemTextEdit2 = new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit();
-            this.colLUNAR_NEXT_D = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colLUNAR_NEXT_DD = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
             this.panelControl27 = new DevExpress.XtraEditors.PanelControl();
             this.panelControl28 = new DevExpress.XtraEditors.PanelControl();
             this.lookUpEdit_COMP_CD = new DevExpress.XtraEditors.LookUpEdit();
@@ -369,7 +368,7 @@ namespace SELLAVEL
             this.colLUNAR_YN,
             this.colLUNAR_NM,
             this.colLUNAR_PRE_DD,
-            this.colLUNAR_NEXT_D});
+            this.colLUNAR_NEXT_DD});
             this.bandedGridView_Main.FocusRectStyle = DevExpress.XtraGrid.Views.Grid.DrawFocusRectStyle.None;
             this.bandedGridView_Main.FooterPanelHeight = 23;
             this.bandedGridView_Main.GridControl = this.gridControl_Main;
@@ -464,7 +463,7 @@ namespace SELLAVEL
             this.gridBand3.Columns.Add(this.colLUNAR_YN);
             this.gridBand3.Columns.Add(this.colLUNAR_NM);
             this.gridBand3.Columns.Add(this.colLUNAR_PRE_DD);
-            this.gridBand3.Columns.Add(this.colLUNAR_NEXT_D);
+            this.gridBand3.Columns.Add(this.colLUNAR_NEXT_DD);
             this.gridBand3.Name = "gridBand3";
             this.gridBand3.VisibleIndex = 2;
             this.gridBand3.Width = 400;
@@ -513,17 +512,17 @@ namespace SELLAVEL
             this.repositoryItemTextEdit2.Name = "repositoryItemTextEdit2";
             this.repositoryItemTextEdit2.ValidateOnEnterKey = true;
             // 
-            // colLUNAR_NEXT_D
+            // colLUNAR_NEXT_DD
             // 
-            this.colLUNAR_NEXT_D.AppearanceCell.Options.UseTextOptions = true;
-            this.colLUNAR_NEXT_D.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
-            this.colLUNAR_NEXT_D.AppearanceCell.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
-            this.colLUNAR_NEXT_D.Caption = "後 몇일";
-            this.colLUNAR_NEXT_D.ColumnEdit = this.repositoryItemTextEdit2;
-            this.colLUNAR_NEXT_D.FieldName = "LUNAR_NEXT_DD";
-            this.colLUNAR_NEXT_D.Name = "colLUNAR_NEXT_D";
-            this.colLUNAR_NEXT_D.OptionsColumn.FixedWidth = true;
-            this.colLUNAR_NEXT_D.Visible = true;
+            this.colLUNAR_NEXT_DD.AppearanceCell.Options.UseTextOptions = true;
+            this.colLUNAR_NEXT_DD.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.colLUNAR_NEXT_DD.AppearanceCell.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
+            this.colLUNAR_NEXT_DD.Caption = "後 몇일";
+            this.colLUNAR_NEXT_DD.ColumnEdit = this.repositoryItemTextEdit2;
+            this.colLUNAR_NEXT_DD.FieldName = "LUNAR_NEXT_DD";
+            this.colLUNAR_NEXT_DD.Name = "colLUNAR_NEXT_DD";
+            this.colLUNAR_NEXT_DD.OptionsColumn.FixedWidth = true;
+            this.colLUNAR_NEXT_DD.Visible = true;
             // 
             // panelControl27
             // 

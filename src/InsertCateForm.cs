@@ -322,7 +322,7 @@ namespace SELLAVEL
         /// <summary>
         /// 저장
         /// </summary>
-        private void saveProc(bool candClose)
+        private void saveProc(bool closeAfterSave)
         {
             try
             {
@@ -364,7 +364,7 @@ namespace SELLAVEL
                 m_RowStatus = "ADD";
                 textEdit_CATE_CD.ReadOnly = false;
                 
-                if (candClose)
+                if (closeAfterSave)
                 {
                     // Yes, not OK, tells the caller an entry was saved. Closing with the cancel
                     // button returns Cancel.

@@ -14,7 +14,7 @@ namespace SELLAVEL
     internal partial class SelectCurrentMoneyGroupForm : XtraForm
     {
         public string m_CUST_CD;
-        public string m_CUST_NN;
+        public string m_CUST_NM;
         public string m_TEL_NO;
         public string m_OWNER_TEL_NO;
         public string m_MGR_TEL_NO;

@@ -29,7 +29,7 @@ namespace SELLAVEL
         /// stay null; after a pick, null cells come back as "".
         /// </summary>
         public string m_CUST_CD;
-        public string m_CUST_NN;
+        public string m_CUST_NM;
         public string m_TEL_NO;
         public string m_OWNER_TEL_NO;
         public string m_MGR_TEL_NO;
@@ -114,7 +114,7 @@ namespace SELLAVEL
                     if (focusedDataRow != null)
                     {
                         this.m_CUST_CD = UtilClass.toStr(focusedDataRow["CUST_CD"], "");
-                        this.m_CUST_NN = UtilClass.toStr(focusedDataRow["CUST_NM"], "");
+                        this.m_CUST_NM = UtilClass.toStr(focusedDataRow["CUST_NM"], "");
                         this.m_TEL_NO = UtilClass.toStr(focusedDataRow["TEL_NO"], "");
                         this.m_OWNER_TEL_NO = UtilClass.toStr(focusedDataRow["OWNER_TEL_NO"], "");
                         this.m_MGR_TEL_NO = UtilClass.toStr(focusedDataRow["MGR_TEL_NO"], "");
@@ -130,7 +130,7 @@ namespace SELLAVEL
                 if (focusedDataRow != null)
                 {
                     this.m_CUST_CD = UtilClass.toStr(focusedDataRow["CUST_CD"], "");
-                    this.m_CUST_NN = UtilClass.toStr(focusedDataRow["CUST_NM"], "");
+                    this.m_CUST_NM = UtilClass.toStr(focusedDataRow["CUST_NM"], "");
                     this.m_TEL_NO = UtilClass.toStr(focusedDataRow["TEL_NO"], "");
                     this.m_OWNER_TEL_NO = UtilClass.toStr(focusedDataRow["OWNER_TEL_NO"], "");
                     this.m_MGR_TEL_NO = UtilClass.toStr(focusedDataRow["MGR_TEL_NO"], "");
@@ -147,7 +147,7 @@ namespace SELLAVEL
                 if (focusedDataRow != null)
                 {
                     this.m_CUST_CD = UtilClass.toStr(focusedDataRow["CUST_CD"], "");
-                    this.m_CUST_NN = UtilClass.toStr(focusedDataRow["CUST_NM"], "");
+                    this.m_CUST_NM = UtilClass.toStr(focusedDataRow["CUST_NM"], "");
                     this.m_TEL_NO = UtilClass.toStr(focusedDataRow["TEL_NO"], "");
                     this.m_OWNER_TEL_NO = UtilClass.toStr(focusedDataRow["OWNER_TEL_NO"], "");
                     this.m_MGR_TEL_NO = UtilClass.toStr(focusedDataRow["MGR_TEL_NO"], "");
