@@ -240,12 +240,9 @@ namespace SELLAVEL
                 //데이터 입력
                 DataTable dt = this.gridControl_Main.DataSource as DataTable;
 
-                ClientLib.CommonService2.ResultData[] tables = null;
-                ClientLib.CommonService2.ResultData DT = new ClientLib.CommonService2.ResultData();
-
                 // Only these columns are sent to the server as table ADATA. A new editable column
                 // must be added here to be saved.
-                DataTable dt1 = PublicLib.UtilClass.GetDataTable(dt, true, new string[]{"ITEM_CD"
+                DataTable saveTable = PublicLib.UtilClass.GetDataTable(dt, true, new string[]{"ITEM_CD"
                                                                                        ,"ROUT_CD"
                                                                                        ,"ITEM_NM"
                                                                                        ,"ITEM_KIND"
@@ -260,18 +257,17 @@ namespace SELLAVEL
                                                                                        ,"ITEM_RMK"
                                                                                        ,"DEL_YN"
                                                                                        ,"DEL_DT"});
-                dt1.TableName = "ADATA";
-                DT.TableData = dt1;
+                saveTable.TableName = "ADATA";
 
 
                 // Any row with an empty ITEM_NM aborts the whole save before the server is called,
                 // so nothing is sent in part.
-                for (int row = 0; row < dt1.Rows.Count; row++)
+                for (int row = 0; row < saveTable.Rows.Count; row++)
                 {
-                    if (PublicLib.UtilClass.isNull(dt1.Rows[row]["ITEM_NM"])) { throw new Exception("작업명이 입력되지 않았습니다."); }
+                    if (PublicLib.UtilClass.isNull(saveTable.Rows[row]["ITEM_NM"])) { throw new Exception("작업명이 입력되지 않았습니다."); }
                 }
 
-                tables = new ClientLib.CommonService2.ResultData[] { DT };
+                ClientLib.CommonService2.ResultData[] tables = new ClientLib.CommonService2.ResultData[] { new ClientLib.CommonService2.ResultData { TableData = saveTable } };
 
                 ClientLib.CommonService2.SerializedSqlParam[] sqlParam = new ClientLib.CommonService2.SerializedSqlParam[]{
                     ClientLib.ClientClass.CreateSqlParameter("COMP_CD", SqlDbType.NVarChar, this.lookUpEdit_COMP_CD.Tag, ParameterDirection.Input, 0),
